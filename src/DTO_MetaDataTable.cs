@@ -1,0 +1,22 @@
+/*
+ * Describes one table by name, primary key, alias and type, along with its links to other tables.
+ */
+using System.Collections.Generic;
+
+namespace ValtaTo.DataTransferObjects
+{
+    public class DTO_MetaDataTable
+    {
+        public int Id { get; set; }
+        public string TableName { get; set; }
+        public string PrimaryKeyName { get; set; }
+        public string AliasName { get; set; }
+        public string TableType { get; set; }
+
+        /// <summary>
+        /// Has no initializer, so it stays null until assigned.
+        /// </summary>
+        public List<DTO_MetaDataTableRelation> MetaDataTableRelation { get; set; }
+
+    }
+}

@@ -1,0 +1,13 @@
+/*
+ * Records one link from TableName to RelatedTableName through the key named FK_Name.
+ */
+namespace ValtaTo.DataTransferObjects
+{
+    public class DTO_MetaDataTableRelation
+    {
+        public int _Id { get; set; }
+        public string TableName { get; set; }
+        public string RelatedTableName { get; set; }
+        public string FK_Name { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+/*
+ * Response returning notification messages as a list of DTO_NotificationInstance entries.
+ */
+using System.Collections.Generic;
+
+namespace ValtaTo.DataTransferObjects
+{
+	public class Response_GetNotifications : ServiceResponse
+	{
+		public Response_GetNotifications()
+		{
+		}
+
+		public List<DTO_NotificationInstance> NotificationMessages { get; set; }
+	}
+}
