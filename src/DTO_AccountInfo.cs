@@ -5,7 +5,7 @@
  * DTO_GeneralNotifications.
  */
 using System.Collections.Generic;
-using static ValtaTo.Utilities.Helper;
+using ValtaTo.Utilities.Helper;
 
 namespace ValtaTo.DataTransferObjects
 {
@@ -33,7 +33,7 @@ namespace ValtaTo.DataTransferObjects
         public bool engine { get; set; }
         public List<DTO_UserAttribute> UserAttributes { get; set; }
         /// <summary>
-        /// The DisplayMode type resolves through the using static import of Helper.
+        /// The DisplayMode type comes from the ValtaTo.Utilities.Helper namespace.
         /// </summary>
         public DisplayMode DisplayMode { get; set; }
         public List<MessageResult> MessageResults { get; set; }

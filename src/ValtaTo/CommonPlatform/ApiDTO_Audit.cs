@@ -3,6 +3,7 @@
  * an AuditType value, the message text and an fk_AutoTestRun int.
  */
 using System;
+using ValtaTo.Utilities.Helper;
 
 namespace ValtaTo.CommonPlatform
 {
