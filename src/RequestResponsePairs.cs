@@ -224,7 +224,7 @@ namespace ValtaTo.DataTransferObjects
     }
     public class Response_GetAuditData : ServiceResponse
     {
-        public List<DTO_Audit> AuditData { get; set; }
+        public List<ValtaTo.CommonPlatform.ApiDTO_Audit> AuditData { get; set; }
     }
     #endregion Audit
 
@@ -311,7 +311,7 @@ namespace ValtaTo.DataTransferObjects
     public class Response_GetUploadedFiles : ServiceResponse
     {
         public DataSet UploadedFiles { get; set; }
-        public List<DTO_UploadedFile> DTOListUploadedFiles { get; set; }
+        public List<DTO_UploadedFileDetails> DTOListUploadedFiles { get; set; }
     }//Response_GetUploadedFiles
 
     /// <summary>

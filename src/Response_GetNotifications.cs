@@ -1,5 +1,5 @@
 /*
- * Response returning notification messages as a list of DTO_NotificationInstance entries.
+ * Response returning notification messages as a list of DTO_NotificationMessage entries.
  */
 using System.Collections.Generic;
 
@@ -11,6 +11,6 @@ namespace ValtaTo.DataTransferObjects
 		{
 		}
 
-		public List<DTO_NotificationInstance> NotificationMessages { get; set; }
+		public List<DTO_NotificationMessage> NotificationMessages { get; set; }
 	}
 }
