@@ -23,6 +23,7 @@ namespace ValtaTo.CommonPlatform
 
         public void JsonRep(JsonWriter writer, JsonSerializer serializer)
         {
+            serializer.Serialize(writer, this);
         }
     }
 }
