@@ -22,7 +22,7 @@ public class DTOFoundationsStringJsonConverter : JsonConverter
 
     public override object ReadJson(JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer)
     {
-        throw new InvalidOperationException("ChangeJsonConverter.ReadJson should never be called");
+        throw new InvalidOperationException("DTOFoundationsStringJsonConverter.ReadJson should never be called");
     }
 
     public override void WriteJson(
@@ -31,6 +31,6 @@ public class DTOFoundationsStringJsonConverter : JsonConverter
       JsonSerializer serializer)
     {
         // Example: a&quot;b is written as the JSON string "a\"b"; a null value stays a JSON null.
-        writer.WriteValue(value != null ? value.ToString().Replace("&quot;", "\"") : (string)null);
+        writer.WriteValue(value != null ? value.ToString().Replace("&quot;", "\"") : null);
     }
 }

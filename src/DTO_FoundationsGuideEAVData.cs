@@ -27,7 +27,7 @@ namespace ValtaTo.DataTransferObjects
         {
             public StringImpl(string o)
             {
-                 this.o = (string)o;
+                 this.o = o;
             }
 
         }
@@ -35,7 +35,7 @@ namespace ValtaTo.DataTransferObjects
         {
             public LabelImpl(DTO_FoundationsGuideLabel o)
             {
-                this.o = (DTO_FoundationsGuideLabel)o;
+                this.o = o;
             }
     
         }
