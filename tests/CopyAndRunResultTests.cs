@@ -3,7 +3,7 @@ using Xunit;
 
 namespace ValtaTo.DataTransferObjects.Tests;
 
-// Job 7: copies and identity.
+// Copies and identity.
 public class CopyTests
 {
     [Fact]
@@ -64,7 +64,7 @@ public class CopyTests
     }
 }
 
-// Job 8: the run result owns its DataSet.
+// The run result owns its DataSet.
 public class RunResultTests
 {
     [Fact]

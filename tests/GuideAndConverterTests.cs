@@ -4,7 +4,7 @@ using Xunit;
 
 namespace ValtaTo.DataTransferObjects.Tests;
 
-// Job 5: guide attribute-value entries.
+// Guide attribute-value entries.
 public class GuideEntryTests
 {
     [Fact]
@@ -27,7 +27,7 @@ public class GuideEntryTests
     }
 }
 
-// Job 6: the two string converters.
+// The two string converters.
 public class ConverterTests
 {
     [Theory]

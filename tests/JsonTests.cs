@@ -12,7 +12,7 @@ static class Json
     public static T RoundTrip<T>(T value) => JsonConvert.DeserializeObject<T>(JsonConvert.SerializeObject(value));
 }
 
-// Job 9: service messages as JSON.
+// Service messages as JSON.
 public class MessageJsonTests
 {
     [Fact]
@@ -74,7 +74,7 @@ public class MessageJsonTests
     }
 }
 
-// Job 10: API DTOs as JSON.
+// API DTOs as JSON.
 public class ApiJsonTests
 {
     [Fact]

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace ValtaTo.DataTransferObjects.Tests;
 
-// Job 3: the rubric's text views over the Helper enums.
+// The rubric's text views over the Helper enums.
 public class RubricTests
 {
     [Fact]
@@ -30,7 +30,7 @@ public class RubricTests
     }
 }
 
-// Job 4: chapter edit locks.
+// Chapter edit locks.
 public class ChapterLockTests
 {
     [Fact]

@@ -3,7 +3,8 @@ using Xunit;
 
 namespace ValtaTo.DataTransferObjects.Tests;
 
-// Jobs 1 and 2. The three loaders are static, so every test that assigns them stays in this class.
+// User proxy mode and rights loaded on demand. The three loaders are static, so every test that
+// assigns them stays in this class.
 public class UserTests
 {
     int attributeLoads, roleLoads, featureLoads;
